@@ -86,6 +86,8 @@ namespace Monitor
             InitializeComponent();
             requestPath.Text = _dictUpdate.RequestTypesDictionaryPath;
             regionsPath.Text = _dictUpdate.RegionDictionaryPath;
+            toolTip1.SetToolTip(requestPath, requestPath.Text);
+            toolTip1.SetToolTip(regionsPath, regionsPath.Text);
         }
 
         /// <summary>
@@ -105,7 +107,7 @@ namespace Monitor
                 _updateToolTip = true;
                 toolTip1.SetToolTip(tb, tb.Text);
 
-                _updateToolTip = true;
+                _updateToolTip = false;
             }
         }
 
@@ -137,6 +139,8 @@ namespace Monitor
         {
             regionsPath.Text = _dictUpdate.RegionDictionaryPath;
             requestPath.Text = _dictUpdate.RequestTypesDictionaryPath;
+            toolTip1.SetToolTip(regionsPath, regionsPath.Text);
+            toolTip1.SetToolTip(requestPath, requestPath.Text);
         }
         /// <summary>
         /// Returns the chosen file, or the unchanged path when the dialog is cancelled.
