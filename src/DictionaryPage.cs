@@ -113,7 +113,9 @@ namespace Monitor
 
         private void ChangeRequestTypesClick(object sender, EventArgs e)
         {
-            _dictUpdate.RequestTypesDictionaryPath = ChangePath(_dictUpdate.RequestTypesDictionaryPath);
+            string path = ChangePath(_dictUpdate.RequestTypesDictionaryPath);
+            // A cancelled dialog returns the current path, which must not publish a new version.
+            if (path != _dictUpdate.RequestTypesDictionaryPath) _dictUpdate.RequestTypesDictionaryPath = path;
         }
 
         private void LookRequestTypesClick(object sender, EventArgs e)
@@ -128,7 +130,9 @@ namespace Monitor
 
         private void ChangeRegionsClick(object sender, EventArgs e)
         {
-            _dictUpdate.RegionDictionaryPath = ChangePath(_dictUpdate.RegionDictionaryPath);
+            string path = ChangePath(_dictUpdate.RegionDictionaryPath);
+            // A cancelled dialog returns the current path, which must not publish a new version.
+            if (path != _dictUpdate.RegionDictionaryPath) _dictUpdate.RegionDictionaryPath = path;
         }
 
         /// <summary>
@@ -147,7 +151,7 @@ namespace Monitor
         /// </summary>
         private string ChangePath(string path)
         {
-            var diag = new OpenFileDialog
+            using (var diag = new OpenFileDialog
                            {
                                AddExtension = true,
                                CheckFileExists = true,
@@ -155,10 +159,12 @@ namespace Monitor
                                CheckPathExists = true,
                                Filter = "XSD Scheme | *.xsd",
                                InitialDirectory = Path.GetDirectoryName(path)
-                           };
-            if (diag.ShowDialog(this) == DialogResult.OK)
-                return diag.FileName;
-            return path;
+                           })
+            {
+                if (diag.ShowDialog(this) == DialogResult.OK)
+                    return diag.FileName;
+                return path;
+            }
         }
     }
 }

@@ -48,8 +48,10 @@ namespace Monitor
 
             pageBox.Text = "";
 
-            // Only one page is hosted at a time, so the previous page is removed before a new one
-            // is added.
+            // Only one page is hosted at a time, so the previous page is disposed and removed before
+            // a new one is added.
+            while (pageBox.Controls.Count > 0)
+                pageBox.Controls[0].Dispose();
             pageBox.Controls.Clear();
             switch (e.Node.Name)
             {

@@ -123,12 +123,12 @@ namespace Monitor
         #region ITimeSpanProvider Members
 
         /// <summary>
-        /// 5–20 are handled first so that the teens 11–14 get "Дней"; beyond that the last digit
-        /// decides, e.g. 21 gives "День" and 23 gives "Дня".
+        /// 5–20 of each hundred are handled first so that the teens 11–14 and 111–114 get "Дней";
+        /// beyond that the last digit decides, e.g. 21 gives "День" and 23 gives "Дня".
         /// </summary>
         public string GetNameByValue(int value)
             {
-            if (value < 21 && value > 4)
+            if (value % 100 < 21 && value % 100 > 4)
                 return "Дней";
             int res = value % 10;
             if (res == 1)
