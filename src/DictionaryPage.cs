@@ -113,9 +113,10 @@ namespace Monitor
 
         private void ChangeRequestTypesClick(object sender, EventArgs e)
         {
-            string path = ChangePath(_dictUpdate.RequestTypesDictionaryPath);
+            string current = _dictUpdate.RequestTypesDictionaryPath;
+            string path = ChangePath(current);
             // A cancelled dialog returns the current path, which must not publish a new version.
-            if (path != _dictUpdate.RequestTypesDictionaryPath) _dictUpdate.RequestTypesDictionaryPath = path;
+            if (path != current) _dictUpdate.RequestTypesDictionaryPath = path;
         }
 
         private void LookRequestTypesClick(object sender, EventArgs e)
@@ -130,9 +131,10 @@ namespace Monitor
 
         private void ChangeRegionsClick(object sender, EventArgs e)
         {
-            string path = ChangePath(_dictUpdate.RegionDictionaryPath);
+            string current = _dictUpdate.RegionDictionaryPath;
+            string path = ChangePath(current);
             // A cancelled dialog returns the current path, which must not publish a new version.
-            if (path != _dictUpdate.RegionDictionaryPath) _dictUpdate.RegionDictionaryPath = path;
+            if (path != current) _dictUpdate.RegionDictionaryPath = path;
         }
 
         /// <summary>
