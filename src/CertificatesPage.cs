@@ -13,7 +13,7 @@ namespace Monitor
 
         public CertificatesPage(MonitorSettings settings)
         {
-            Inicializing = true;
+            Initializing = true;
             _settings = settings;
             InitializeComponent();
             using (var store = new X509Store(StoreName.My, StoreLocation.CurrentUser))
@@ -31,11 +31,11 @@ namespace Monitor
         /// <summary>
         /// True while the page fills itself; a change of selection then stores nothing.
         /// </summary>
-        public bool Inicializing { get; set; }
+        public bool Initializing { get; set; }
 
         private void CertificateSelected(object sender, EventArgs e)
         {
-            if (Inicializing) return;
+            if (Initializing) return;
             _settings.CertificateThumbprint = ((X509Certificate2)certificatesList.SelectedItem).Thumbprint;
         }
     }

@@ -18,7 +18,7 @@ namespace Monitor
             InitializeComponent();
             // Selecting this node raises AfterSelect, so the dialog opens on the certificates
             // page. The name must match treeNode1.Name exactly, or [0] throws.
-            treeView1.SelectedNode = treeView1.Nodes.Find("cretificates", true)[0];
+            treeView1.SelectedNode = treeView1.Nodes.Find("certificates", true)[0];
             treeView1.ExpandAll();
         }
 
@@ -65,14 +65,14 @@ namespace Monitor
                     requestsPage.Location = location;
                     requestsPage.Size = size;
                     break;
-                case "cretificates":
+                case "certificates":
                     pageBox.Text = e.Node.Text;
-                    var cretificatesPage = new CertificatesPage(_settings);
-                    pageBox.Controls.Add(cretificatesPage);
-                    cretificatesPage.Inicializing = false;
-                    cretificatesPage.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-                    cretificatesPage.Location = location;
-                    cretificatesPage.Size = size;
+                    var certificatesPage = new CertificatesPage(_settings);
+                    pageBox.Controls.Add(certificatesPage);
+                    certificatesPage.Initializing = false;
+                    certificatesPage.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+                    certificatesPage.Location = location;
+                    certificatesPage.Size = size;
                     break;
                 case "proxy":
                     pageBox.Text = e.Node.Text;
@@ -178,7 +178,7 @@ namespace Monitor
                         | System.Windows.Forms.AnchorStyles.Right)));
             treeView1.Location = new System.Drawing.Point(0, 0);
             treeView1.Name = "treeView1";
-            treeNode1.Name = "cretificates";
+            treeNode1.Name = "certificates";
             treeNode1.Text = "Сертификаты";
             treeNode2.Name = "proxy";
             treeNode2.Text = "Прокси";

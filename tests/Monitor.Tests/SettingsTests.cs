@@ -93,7 +93,7 @@ namespace Monitor.Tests
         }
 
         [Fact]
-        public void ChosenCertificateIsStoredUnlessInicializing()
+        public void ChosenCertificateIsStoredUnlessInitializing()
         {
             var certificate = new X509Certificate2("Test.cer");
             using (var store = new X509Store(StoreName.My, StoreLocation.CurrentUser))
@@ -111,7 +111,7 @@ namespace Monitor.Tests
                     Assert.Null(_settings.CertificateThumbprint);
 
                     list.SelectedIndex = -1;
-                    page.Inicializing = false;
+                    page.Initializing = false;
                     list.SelectedIndex = index;
                     Assert.Equal(certificate.Thumbprint, _settings.CertificateThumbprint);
                 }
