@@ -38,7 +38,7 @@ namespace Monitor
 
         public string RegionDictionaryPath
         {
-            get { return _kernel.GetCurrentregionsPath(); }
+            get { return _kernel.GetCurrentRegionsPath(); }
             set
             {
                 // Both schemas are published together, so the current request-types file is

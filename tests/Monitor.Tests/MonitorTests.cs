@@ -42,7 +42,7 @@ namespace Monitor.Tests
             var kernel = new Kernel(_kernelFolder);
 
             Assert.Equal(kernel.GetCurrentRequestTypesPath(), Private.Field<TextBox>(Page, "requestPath").Text);
-            Assert.Equal(kernel.GetCurrentregionsPath(), Private.Field<TextBox>(Page, "regionsPath").Text);
+            Assert.Equal(kernel.GetCurrentRegionsPath(), Private.Field<TextBox>(Page, "regionsPath").Text);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace Support.Api
             return Path.Combine(GetVersionFolder(GetCurrentVersion()), RequestTypesFileName);
         }
 
-        public string GetCurrentregionsPath()
+        public string GetCurrentRegionsPath()
         {
             return Path.Combine(GetVersionFolder(GetCurrentVersion()), RegionsFileName);
         }
