@@ -63,7 +63,7 @@ namespace Monitor
             this.Controls.Add(this.timeSpanType);
             this.Controls.Add(this.numericTime);
             this.Controls.Add(this.label2);
-            this.Name = "UserControl1";
+            this.Name = "RequestsTimeoutPage";
             this.Size = new Size(318, 264);
             ((System.ComponentModel.ISupportInitialize)(this.numericTime)).EndInit();
             this.ResumeLayout(false);
