@@ -40,16 +40,16 @@ namespace Monitor
         /// </summary>
         public string GetNameByValue(int value)
             {
-            int res = value % 10;
-            if (res == 1)
+            int lastDigit = value % 10;
+            if (lastDigit == 1)
                 return "Минута";
-            if (res > 1 && res < 5)
+            if (lastDigit > 1 && lastDigit < 5)
                 return "Минуты";
-            return "Минут"; ;
+            return "Минут";
             }
         public bool IsValidValue(int value)
             {
-            if (value < 61 && value > 29)
+            if (value <= MaxValue && value >= MinValue)
                 return true;
 
             return false;
@@ -58,8 +58,7 @@ namespace Monitor
             {
             // 60 minutes is one hour, so on reload InitTimeProvider sees Hours = 1 and shows it as
             // 1 hour.
-            TimeSpan span = new TimeSpan(0, 0, value, 0);
-            return span;
+            return new TimeSpan(0, 0, value, 0);
             }
         public int MinValue
             {
@@ -82,14 +81,14 @@ namespace Monitor
         /// </summary>
         public string GetNameByValue(int value)
             {
-            int res = value / 10;
-            int res1 = value % 10;
+            int tens = value / 10;
+            int lastDigit = value % 10;
 
-            if ((res != 1))
+            if (tens != 1)
                 {
-                if (res1 == 1)
+                if (lastDigit == 1)
                     return "Час";
-                if (res1 > 1 && res1 < 5)
+                if (lastDigit > 1 && lastDigit < 5)
                     return "Часа";
                 }
             return "Часов";
@@ -97,15 +96,14 @@ namespace Monitor
             }
         public bool IsValidValue(int value)
             {
-            if (value > 0 && value < 25)
+            if (value >= MinValue && value <= MaxValue)
                 return true;
             return false;
             }
         public TimeSpan Value(int value)
             {
             // 24 hours is one day, so it reloads as 1 day.
-            TimeSpan span = new TimeSpan(0, value, 0, 0);
-            return span;
+            return new TimeSpan(0, value, 0, 0);
             }
         public int MinValue
             {
@@ -130,10 +128,10 @@ namespace Monitor
             {
             if (value % 100 < 21 && value % 100 > 4)
                 return "Дней";
-            int res = value % 10;
-            if (res == 1)
+            int lastDigit = value % 10;
+            if (lastDigit == 1)
                 return "День";
-            if (res > 1 && res < 5)
+            if (lastDigit > 1 && lastDigit < 5)
                 return "Дня";
             return "Дней";
             }
@@ -145,8 +143,7 @@ namespace Monitor
             }
         public TimeSpan Value(int value)
             {
-            TimeSpan span = new TimeSpan(value, 0, 0, 0);
-            return span;
+            return new TimeSpan(value, 0, 0, 0);
             }
         public int MinValue
             {
