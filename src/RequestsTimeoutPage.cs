@@ -73,8 +73,7 @@ namespace Monitor
 
         private void TimeSpanTypeChanged(object sender, EventArgs e)
             {
-            int value = timeSpanType.SelectedIndex;
-            switch (value)
+            switch (timeSpanType.SelectedIndex)
                 {
                 case 0:
                     _timeSpanProvider = new MinutesSpanProvider();
@@ -104,7 +103,7 @@ namespace Monitor
 
         private void TimeValueChanged(object sender, EventArgs e)
             {
-            int value = ((int)numericTime.Value);
+            int value = (int)numericTime.Value;
             _settings.UpdateInterval = _timeSpanProvider.Value(value);
             timeSpanType.Items[timeSpanType.SelectedIndex] = _timeSpanProvider.GetNameByValue(value);
             }

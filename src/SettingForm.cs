@@ -44,7 +44,7 @@ namespace Monitor
             var location = new Point(7, 15);
             // The page fills the group box minus a margin. With the designer's 378x328 box this
             // gives 361x298. Location (7, 15) keeps it below the caption.
-            var size = new Size(new Point(pageBox.Size.Width - 17, pageBox.Size.Height - 30));
+            var size = new Size(pageBox.Size.Width - 17, pageBox.Size.Height - 30);
 
             pageBox.Text = "";
 
